@@ -16,7 +16,7 @@ if (args.Length > 0)
         var field = typeof(SetupVal).GetField(parts[0]);
         if ((field == null) || (parts.Length < 2))
         {
-            Console.WriteLine($"{arg}: SetupVal has no field {parts[0]} to set; nothing saved");
+            Console.WriteLine($"{arg}: not name=value with a field of SetupVal; nothing saved");
             return 1;
         }
         field.SetValue(sv, Convert.ChangeType(parts[1], field.FieldType));
